@@ -19,7 +19,7 @@ namespace simplesndvol.Tests {
 			return f.Controls.OfType<LinkLabel>().Single(l => l.Text==url);
 		}
 
-		// Returns the address the stand-in browser recorded, or null when none came.
+		// Returns the address the stand-in browser recorded, or "" when none came.
 		static string Opened(Action click) {
 			string log=Path.GetTempFileName();
 			Environment.SetEnvironmentVariable("BROWSER_LOG", log);
