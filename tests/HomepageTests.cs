@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -32,14 +33,15 @@ namespace simplesndvol.Tests {
 			}
 		}
 
-		// Clicks the control and counts the Homepage dialogs it shows: the first is answered through
+		// Clicks the control and returns the Homepage dialogs it shows: the first is answered through
 		// its Russian link, and one that stays open is closed, so the click always returns.
-		static int DialogsShown(telmeto.mylinklabel link) {
-			int shown=0;
+		static List<telmeto.VisitForm> DialogsShown(telmeto.mylinklabel link) {
+			List<telmeto.VisitForm> shown=new List<telmeto.VisitForm>();
 			EventHandler answer=(s, e) => {
 				telmeto.VisitForm f=Application.OpenForms.OfType<telmeto.VisitForm>().FirstOrDefault();
 				if (f==null || !f.Visible) return;
-				if (++shown==1) Click(Link(f, "http://sndvol-ru.example")); else f.Close();
+				shown.Add(f);
+				if (shown.Count==1) Click(Link(f, "http://sndvol-ru.example")); else f.Close();
 			};
 			Application.Idle+=answer;
 			try {
@@ -80,18 +82,18 @@ namespace simplesndvol.Tests {
 		public void LinkOutsideRussiaOffersTheHomepageDialog() {
 			telmeto.mylinklabel link=NewLink("en-US");
 			Assert.Equal("Visit homepage", link.Text);
-			int shown=0;
+			List<telmeto.VisitForm> shown=null;
 			Assert.Equal("http://sndvol-ru.example", Opened(() => shown=DialogsShown(link)));
-			Assert.Equal(1, shown);
+			Assert.True(shown.Single().IsDisposed);
 		}
 
 		[Fact]
 		public void LinkInRussiaOpensTheRussianPageStraightAway() {
 			telmeto.mylinklabel link=NewLink("ru-RU");
 			Assert.Equal("http://sndvol-ru.example", link.Text);
-			int shown=-1;
+			List<telmeto.VisitForm> shown=null;
 			Assert.Equal("http://sndvol-ru.example", Opened(() => shown=DialogsShown(link)));
-			Assert.Equal(0, shown);
+			Assert.Empty(shown);
 		}
 	}
 }

@@ -88,6 +88,7 @@ namespace telmeto {
 			}
 			VisitForm f=new VisitForm();
 			f.ShowDialog();
+			f.Dispose();
 		}
 	}
 }
