@@ -9,8 +9,8 @@ namespace telmeto {
 	/// Show homepage links and visit the chosen one
 	/// </summary>
 	internal class VisitForm:Form {
-		private System.Windows.Forms.LinkLabel lblTalvevia;
-		private System.Windows.Forms.LinkLabel lblDradaVia;
+		private System.Windows.Forms.LinkLabel linkRU;
+		private System.Windows.Forms.LinkLabel linkEN;
 		private System.Windows.Forms.Label labelEN;
 		private System.Windows.Forms.Label labelRU;    
 		public VisitForm() {
@@ -27,12 +27,12 @@ namespace telmeto {
 			labelEN.AutoSize=true;
 			labelEN.Top=10;
 			labelEN.Left=10;
-			lblDradaVia=new LinkLabel();
-			lblDradaVia.Parent=this;
-			lblDradaVia.Text="http://sndvol-home.example";
-			lblDradaVia.Top=25;
-			lblDradaVia.Left=15;
-			lblDradaVia.LinkClicked+=new LinkLabelLinkClickedEventHandler(lblClick);
+			linkEN=new LinkLabel();
+			linkEN.Parent=this;
+			linkEN.Text="http://sndvol-home.example";
+			linkEN.Top=25;
+			linkEN.Left=15;
+			linkEN.LinkClicked+=new LinkLabelLinkClickedEventHandler(lblClick);
 
 			labelRU=new Label();
 			labelRU.Parent=this;
@@ -40,12 +40,12 @@ namespace telmeto {
 			labelRU.AutoSize=true;
 			labelRU.Top=45;
 			labelRU.Left=10;
-			lblTalvevia=new LinkLabel();
-			lblTalvevia.Parent=this;
-			lblTalvevia.Text="http://sndvol-ru.example";
-			lblTalvevia.Top=70;
-			lblTalvevia.Left=15;
-			lblTalvevia.LinkClicked+=new LinkLabelLinkClickedEventHandler(lblClick);
+			linkRU=new LinkLabel();
+			linkRU.Parent=this;
+			linkRU.Text="http://sndvol-ru.example";
+			linkRU.Top=70;
+			linkRU.Left=15;
+			linkRU.LinkClicked+=new LinkLabelLinkClickedEventHandler(lblClick);
 		}
 		private void lblClick(object sender, LinkLabelLinkClickedEventArgs e){
 			// The sender is always one of the two link labels, and its Text is the URL opened in
